@@ -1,0 +1,103 @@
+namespace Alritec.FrmTools.plugin.CWJSQ
+{
+    using BaseFrmInterf;
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Text;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Dialog that shows the bundled housing-fund page in one browser filling skinPanel2. The other
+    /// calculator windows repeat this pattern with a different page.
+    /// </summary>
+    public class FrmGJJJC : BaseToolsDialog
+    {
+        private IContainer components = null;
+        private EWebBrowser wbGJJ;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+                this.components.Dispose();
+
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Sizes are in hex. The panel is 735×254 inside a 735×283 client, leaving 29 px outside
+        /// it. The browser's 727×250 size is overridden because it docks Fill into the panel.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.wbGJJ = new EWebBrowser();
+            this.skinPanel2.SuspendLayout();
+            base.SuspendLayout();
+            this.skinPanel2.Controls.Add(this.wbGJJ);
+            this.skinPanel2.Size = new Size(0x2df, 0xfe);
+            this.skinPanel2.Controls.SetChildIndex(this.wbGJJ, 0);
+            this.wbGJJ.AllowNavigation = false;
+            this.wbGJJ.AllowWebBrowserDrop = false;
+            this.wbGJJ.Dock = DockStyle.Fill;
+            this.wbGJJ.IsWebBrowserContextMenuEnabled = false;
+            this.wbGJJ.Location = new Point(4, 0);
+            this.wbGJJ.MinimumSize = new Size(20, 20);
+            this.wbGJJ.Name = "wbGJJ";
+            this.wbGJJ.ScrollBarsEnabled = false;
+            this.wbGJJ.Size = new Size(0x2d7, 250);
+            this.wbGJJ.TabIndex = 1;
+            this.wbGJJ.TabStop = false;
+            this.wbGJJ.WebBrowserShortcutsEnabled = false;
+            this.wbGJJ.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbGJJ_DocumentCompleted);
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x2df, 0x11b);
+            base.Name = "FrmGJJJC";
+            this.Text = "FrmGJJJC";
+            this.Load += new EventHandler(this.FrmGJJJC_Load);
+            this.skinPanel2.ResumeLayout(false);
+            base.ResumeLayout(false);
+        }
+
+        public FrmGJJJC()
+        {
+            this.InitializeComponent();
+            base.SetTitle("公积金缴存测算");
+        }
+
+        private void FrmGJJJC_Load(object sender, EventArgs e)
+        {
+            string startupPath = Application.StartupPath;
+            string url = startupPath + @"\AppTools\myjczfgjjjsq.htm";
+            this.wbGJJ.Navigate("file:///" + url);
+        }
+
+        private void wbGJJ_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            if (null != this.wbGJJ.Document)
+            {
+                HtmlElementCollection elementsByTagName = this.wbGJJ.Document.GetElementsByTagName("body");
+                if ((elementsByTagName != null) && (elementsByTagName.Count >= 1))
+                {
+                    HtmlElement element = elementsByTagName[0];
+                    if (null != element)
+                    {
+                        HtmlElement element2 = this.wbGJJ.Document.CreateElement("script");
+                        element2.SetAttribute("type", "text/javascript");
+                        StringBuilder builder = new StringBuilder();
+                        builder.Append("function disableSelection(){ ");
+                        builder.Append(" var target=document.body;");
+                        builder.Append(" target.onselectstart=function(){return false;};");
+                        builder.Append(" target.style.cursor = \"default\"; ");
+                        builder.Append("}");
+                        element2.SetAttribute("text", builder.ToString());
+                        element.AppendChild(element2);
+                        // The function only exists once the script element is in the body, so this
+                        // call must come after AppendChild.
+                        this.wbGJJ.Document.InvokeScript("disableSelection");
+                    }
+                }
+            }
+        }
+    }
+}
