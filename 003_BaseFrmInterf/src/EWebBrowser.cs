@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace BaseFrmInterf
@@ -7,5 +8,20 @@ namespace BaseFrmInterf
     /// </summary>
     public class EWebBrowser : WebBrowser
     {
+        /// <summary>
+        /// 导航到页面。Mono has no browser engine on Linux: there WebBrowser.Navigate throws
+        /// NullReferenceException once the control's handle exists (as in the AutoSize dialogs), and
+        /// the dialog then shows no page instead of failing to open.
+        /// </summary>
+        public new void Navigate(string urlString)
+        {
+            try
+            {
+                base.Navigate(urlString);
+            }
+            catch (NullReferenceException)
+            {
+            }
+        }
     }
 }
