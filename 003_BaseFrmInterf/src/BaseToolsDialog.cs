@@ -18,15 +18,10 @@ namespace BaseFrmInterf
         public BaseToolsDialog()
         {
             this.skinPanel2 = new Panel();
-            this.lblTitle = new Label();
+            this.lblTitle = CreateTitle(29);
             this.SuspendLayout();
             this.skinPanel2.Dock = DockStyle.Fill;
             this.skinPanel2.Name = "skinPanel2";
-            this.lblTitle.Dock = DockStyle.Top;
-            this.lblTitle.Height = 29;
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Font = new Font("微软雅黑", 10.5F, FontStyle.Bold);
-            this.lblTitle.TextAlign = ContentAlignment.MiddleLeft;
             // 后加入的标题栏先停靠在顶部，面板填满其余部分
             this.Controls.Add(this.skinPanel2);
             this.Controls.Add(this.lblTitle);
@@ -36,6 +31,20 @@ namespace BaseFrmInterf
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 停靠在顶部、显示标题的标签
+        /// </summary>
+        internal static Label CreateTitle(int height)
+        {
+            Label title = new Label();
+            title.Dock = DockStyle.Top;
+            title.Height = height;
+            title.Name = "lblTitle";
+            title.Font = new Font("微软雅黑", 10.5F, FontStyle.Bold);
+            title.TextAlign = ContentAlignment.MiddleLeft;
+            return title;
         }
 
         /// <summary>

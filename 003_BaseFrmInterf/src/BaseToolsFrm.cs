@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace BaseFrmInterf
@@ -18,15 +17,10 @@ namespace BaseFrmInterf
         public BaseToolsFrm()
         {
             this.skinPanel1 = new Panel();
-            this.lblTitle = new Label();
+            this.lblTitle = BaseToolsDialog.CreateTitle(26);
             this.SuspendLayout();
             this.skinPanel1.Dock = DockStyle.Fill;
             this.skinPanel1.Name = "skinPanel1";
-            this.lblTitle.Dock = DockStyle.Top;
-            this.lblTitle.Height = 26;
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Font = new Font("微软雅黑", 10.5F, FontStyle.Bold);
-            this.lblTitle.TextAlign = ContentAlignment.MiddleLeft;
             this.skinPanel1.Controls.Add(this.lblTitle);
             this.Controls.Add(this.skinPanel1);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
