@@ -114,8 +114,9 @@ function loanResults(L, ratePercent, n) {
 function dateDay(id, label) {
     var m = /^(\d{4})-(\d{1,2})-(\d{1,2})$/.exec($(id).value.replace(/^\s+|\s+$/g, ''));
     need(m != null, label + '请按yyyy-mm-dd格式输入');
-    var d = new Date(Date.UTC(parseInt(m[1], 10), parseInt(m[2], 10) - 1, parseInt(m[3], 10)));
-    need(d.getUTCMonth() == parseInt(m[2], 10) - 1 && d.getUTCDate() == parseInt(m[3], 10), label + '不是有效的日期');
+    var month = parseInt(m[2], 10) - 1, day = parseInt(m[3], 10);
+    var d = new Date(Date.UTC(parseInt(m[1], 10), month, day));
+    need(d.getUTCMonth() == month && d.getUTCDate() == day, label + '不是有效的日期');
     return Math.round(d.getTime() / 86400000);
 }
 
