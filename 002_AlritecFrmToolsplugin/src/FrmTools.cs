@@ -57,13 +57,14 @@ namespace Alritec.FrmTools.plugin
         private void btnYGZFS_Click(System.Object sender, EventArgs e)
         {
             #region
-            // Each click builds a new dialog instance, and this page keeps no reference to it once
-            // the handler returns.
+            // Each click builds a new dialog instance and disposes it once it closes, so this page
+            // keeps no reference to it once the handler returns.
             Alritec.FrmTools.plugin.SFJSQ.FrmYGZFS frmYGZFS = new Alritec.FrmTools.plugin.SFJSQ.FrmYGZFS();
             // ShowDialog is modal, so this handler does not continue and the page takes no input
             // until the dialog closes. ReflashFrm therefore runs only after the user has left the
             // dialog.
             frmYGZFS.ShowDialog();
+            frmYGZFS.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -76,6 +77,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.SFJSQ.FrmSFZNJ frmSFZNJ = new Alritec.FrmTools.plugin.SFJSQ.FrmSFZNJ();
             frmSFZNJ.ShowDialog();
+            frmSFZNJ.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -88,6 +90,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.SFJSQ.FrmFCSF frmFCSF = new Alritec.FrmTools.plugin.SFJSQ.FrmFCSF();
             frmFCSF.ShowDialog();
+            frmFCSF.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -100,6 +103,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.SFJSQ.FrmYHS frmYHS = new Alritec.FrmTools.plugin.SFJSQ.FrmYHS();
             frmYHS.ShowDialog();
+            frmYHS.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -112,6 +116,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.SFJSQ.FrmYYS frmYYS = new Alritec.FrmTools.plugin.SFJSQ.FrmYYS();
             frmYYS.ShowDialog();
+            frmYYS.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -127,6 +132,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGFPG frmGFPG = new Alritec.FrmTools.plugin.CWJSQ.FrmGFPG();
             frmGFPG.ShowDialog();
+            frmGFPG.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -139,6 +145,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmDKQX frmDKQX = new Alritec.FrmTools.plugin.CWJSQ.FrmDKQX();
             frmDKQX.ShowDialog();
+            frmDKQX.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -151,6 +158,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGFDK frmGFDK = new Alritec.FrmTools.plugin.CWJSQ.FrmGFDK();
             frmGFDK.ShowDialog();
+            frmGFDK.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -165,6 +173,7 @@ namespace Alritec.FrmTools.plugin
             // when moving or renaming this tool.
             Alritec.FrmTools.plugin.CWJSQ.FrmTQHK frmTQHK = new Alritec.FrmTools.plugin.CWJSQ.FrmTQHK();
             frmTQHK.ShowDialog();
+            frmTQHK.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -177,6 +186,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGZZCBJ frmGZZCBJ = new Alritec.FrmTools.plugin.CWJSQ.FrmGZZCBJ();
             frmGZZCBJ.ShowDialog();
+            frmGZZCBJ.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -189,6 +199,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGJJDK frmGJJDK = new Alritec.FrmTools.plugin.CWJSQ.FrmGJJDK();
             frmGJJDK.ShowDialog();
+            frmGJJDK.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -201,6 +212,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmAJDKYG frmAJDKYG = new Alritec.FrmTools.plugin.CWJSQ.FrmAJDKYG();
             frmAJDKYG.ShowDialog();
+            frmAJDKYG.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -213,6 +225,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmSYBXJ frmSYBXJ = new Alritec.FrmTools.plugin.CWJSQ.FrmSYBXJ();
             frmSYBXJ.ShowDialog();
+            frmSYBXJ.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -225,6 +238,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGJJJC frmGJJJC = new Alritec.FrmTools.plugin.CWJSQ.FrmGJJJC();
             frmGJJJC.ShowDialog();
+            frmGJJJC.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -238,6 +252,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmYLBX frmYLBX = new Alritec.FrmTools.plugin.CWJSQ.FrmYLBX();
             frmYLBX.ShowDialog();
+            frmYLBX.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -251,6 +266,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmYLBX1 frmYLBX1 = new Alritec.FrmTools.plugin.CWJSQ.FrmYLBX1();
             frmYLBX1.ShowDialog();
+            frmYLBX1.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -263,6 +279,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGSBX frmGSBX = new Alritec.FrmTools.plugin.CWJSQ.FrmGSBX();
             frmGSBX.ShowDialog();
+            frmGSBX.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -275,6 +292,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGFJSQ frmGFJSQ = new Alritec.FrmTools.plugin.CWJSQ.FrmGFJSQ();
             frmGFJSQ.ShowDialog();
+            frmGFJSQ.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -287,6 +305,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.CWJSQ.FrmGFSF frmGFSF = new Alritec.FrmTools.plugin.CWJSQ.FrmGFSF();
             frmGFSF.ShowDialog();
+            frmGFSF.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -302,6 +321,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmJYJJ frmJYJJ = new Alritec.FrmTools.plugin.LCJSQ.FrmJYJJ();
             frmJYJJ.ShowDialog();
+            frmJYJJ.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -314,6 +334,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmZCJZ frmZCJZ = new Alritec.FrmTools.plugin.LCJSQ.FrmZCJZ();
             frmZCJZ.ShowDialog();
+            frmZCJZ.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -326,6 +347,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmTZSY frmTZSY = new Alritec.FrmTools.plugin.LCJSQ.FrmTZSY();
             frmTZSY.ShowDialog();
+            frmTZSY.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -338,6 +360,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmHJLC frmHJLC = new Alritec.FrmTools.plugin.LCJSQ.FrmHJLC();
             frmHJLC.ShowDialog();
+            frmHJLC.Dispose();
             ReflashFrm();
             #endregion
         }
@@ -353,6 +376,7 @@ namespace Alritec.FrmTools.plugin
             // ReflashFrm.
             Alritec.FrmTools.plugin.LCJSQ.FrmDETZ frmDETZ = new Alritec.FrmTools.plugin.LCJSQ.FrmDETZ();
             frmDETZ.ShowDialog();
+            frmDETZ.Dispose();
             #endregion
         }
 
@@ -364,6 +388,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmZQZYBJ frmZQZYBJ = new Alritec.FrmTools.plugin.LCJSQ.FrmZQZYBJ();
             frmZQZYBJ.ShowDialog();
+            frmZQZYBJ.Dispose();
             #endregion
         }
 
@@ -375,6 +400,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmZFDKBJ frmZFDKBJ = new Alritec.FrmTools.plugin.LCJSQ.FrmZFDKBJ();
             frmZFDKBJ.ShowDialog();
+            frmZFDKBJ.Dispose();
             #endregion
         }
 
@@ -386,6 +412,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmGRDK frmGRDK = new Alritec.FrmTools.plugin.LCJSQ.FrmGRDK();
             frmGRDK.ShowDialog();
+            frmGRDK.Dispose();
             #endregion
         }
 
@@ -397,6 +424,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmCKZH frmCKZH = new Alritec.FrmTools.plugin.LCJSQ.FrmCKZH();
             frmCKZH.ShowDialog();
+            frmCKZH.Dispose();
             #endregion
         }
 
@@ -408,6 +436,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmTZCK frmTZCK = new Alritec.FrmTools.plugin.LCJSQ.FrmTZCK();
             frmTZCK.ShowDialog();
+            frmTZCK.Dispose();
             #endregion
         }
 
@@ -419,6 +448,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmJYCX frmJYCX = new Alritec.FrmTools.plugin.LCJSQ.FrmJYCX();
             frmJYCX.ShowDialog();
+            frmJYCX.Dispose();
             #endregion
         }
 
@@ -430,6 +460,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmHQCX frmHQCX = new Alritec.FrmTools.plugin.LCJSQ.FrmHQCX();
             frmHQCX.ShowDialog();
+            frmHQCX.Dispose();
             #endregion
         }
 
@@ -441,6 +472,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmCBQX frmCBQX = new Alritec.FrmTools.plugin.LCJSQ.FrmCBQX();
             frmCBQX.ShowDialog();
+            frmCBQX.Dispose();
             #endregion
         }
 
@@ -452,6 +484,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmBDED frmBDED = new Alritec.FrmTools.plugin.LCJSQ.FrmBDED();
             frmBDED.ShowDialog();
+            frmBDED.Dispose();
             #endregion
         }
 
@@ -463,6 +496,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LCJSQ.FrmZCLQ frmZCLQ = new Alritec.FrmTools.plugin.LCJSQ.FrmZCLQ();
             frmZCLQ.ShowDialog();
+            frmZCLQ.Dispose();
             #endregion
         }
 
@@ -473,6 +507,7 @@ namespace Alritec.FrmTools.plugin
         {
             Alritec.FrmTools.plugin.LCJSQ.FrmZCZQ frmZCZQ = new Alritec.FrmTools.plugin.LCJSQ.FrmZCZQ();
             frmZCZQ.ShowDialog();
+            frmZCZQ.Dispose();
         }
 
         /// <summary>
@@ -482,6 +517,7 @@ namespace Alritec.FrmTools.plugin
         {
             Alritec.FrmTools.plugin.LCJSQ.FrmTQZQDB frmTQZQDB = new Alritec.FrmTools.plugin.LCJSQ.FrmTQZQDB();
             frmTQZQDB.ShowDialog();
+            frmTQZQDB.Dispose();
         }
         #endregion
 
@@ -498,6 +534,7 @@ namespace Alritec.FrmTools.plugin
             // buttons carry the same labels.
             Alritec.FrmTools.plugin.LXSJSQ.FrmCKLXS frmCKLXS = new Alritec.FrmTools.plugin.LXSJSQ.FrmCKLXS();
             frmCKLXS.ShowDialog();
+            frmCKLXS.Dispose();
             #endregion
         }
 
@@ -511,6 +548,7 @@ namespace Alritec.FrmTools.plugin
             // the LXSJSQ version of the dialog.
             Alritec.FrmTools.plugin.LXSJSQ.FrmTZCK1 frmTZCK1 = new Alritec.FrmTools.plugin.LXSJSQ.FrmTZCK1();
             frmTZCK1.ShowDialog();
+            frmTZCK1.Dispose();
             #endregion
         }
 
@@ -524,6 +562,7 @@ namespace Alritec.FrmTools.plugin
             // the LXSJSQ version of the dialog.
             Alritec.FrmTools.plugin.LXSJSQ.FrmHQCX1 frmHQCX1 = new Alritec.FrmTools.plugin.LXSJSQ.FrmHQCX1();
             frmHQCX1.ShowDialog();
+            frmHQCX1.Dispose();
             #endregion
         }
 
@@ -535,6 +574,7 @@ namespace Alritec.FrmTools.plugin
             #region
             Alritec.FrmTools.plugin.LXSJSQ.FrmDHLB frmDHLB = new Alritec.FrmTools.plugin.LXSJSQ.FrmDHLB();
             frmDHLB.ShowDialog();
+            frmDHLB.Dispose();
             #endregion
         }
         #endregion
