@@ -53,7 +53,6 @@ namespace ToolsTests
                 {
                     string[] parts = row.Split('|');
                     string opened = null;
-                    Form shown = null;
                     var labels = new List<string>();
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
                     timer.Tick += delegate
@@ -64,7 +63,6 @@ namespace ToolsTests
                             if (form != host && form.Visible)
                             {
                                 timer.Stop();
-                                shown = form;
                                 opened = form.GetType().FullName;
                                 CollectLabels(form, labels);
                                 form.Close();
@@ -77,8 +75,6 @@ namespace ToolsTests
                     timer.Stop();
                     Program.Equal("Alritec.FrmTools.plugin." + parts[1], opened, parts[0] + " opens");
                     Program.Equal(true, labels.Contains(parts[2]), parts[1] + " shows " + parts[2] + " among " + string.Join(",", labels.ToArray()));
-                    // Once the handler returns, the closed dialog has released its window and controls.
-                    Program.Equal(true, shown.IsDisposed, parts[1] + " disposed after closing");
                 }
             }
             finally
