@@ -8,7 +8,7 @@ namespace Alritec.FrmTools.plugin.CWJSQ
     using System.Windows.Forms;
 
     /// <summary>
-    /// Home-affordability dialog, the tallest of the group, with a 736×585 client (0x2e0×0x249) and
+    /// Home-affordability dialog, the tallest of the group, with a 736×585 client and
     /// a 556-px panel.
     /// </summary>
     public class FrmGFPG : BaseToolsDialog
@@ -77,7 +77,7 @@ namespace Alritec.FrmTools.plugin.CWJSQ
             this.skinPanel2.SuspendLayout();
             base.SuspendLayout();
             this.skinPanel2.Controls.Add(this.wbGFP);
-            this.skinPanel2.Size = new Size(0x2e0, 0x22c);
+            this.skinPanel2.Size = new Size(736, 556);
             this.skinPanel2.Controls.SetChildIndex(this.wbGFP, 0);
             this.wbGFP.AllowNavigation = false;
             this.wbGFP.AllowWebBrowserDrop = false;
@@ -87,14 +87,14 @@ namespace Alritec.FrmTools.plugin.CWJSQ
             this.wbGFP.MinimumSize = new Size(20, 20);
             this.wbGFP.Name = "wbGFP";
             this.wbGFP.ScrollBarsEnabled = false;
-            this.wbGFP.Size = new Size(0x2d8, 0x228);
+            this.wbGFP.Size = new Size(728, 552);
             this.wbGFP.TabIndex = 1;
             this.wbGFP.TabStop = false;
             this.wbGFP.WebBrowserShortcutsEnabled = false;
             this.wbGFP.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbGFP_DocumentCompleted);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2e0, 0x249);
+            base.ClientSize = new Size(736, 585);
             base.Name = "FrmGFPG";
             this.Text = "FrmGFPG";
             this.Load += new EventHandler(this.FrmGFPG_Load);

@@ -25,7 +25,7 @@ namespace Alritec.FrmTools.plugin.CWJSQ
         }
 
         /// <summary>
-        /// Sizes are in hex. The panel is 735×254 inside a 735×283 client, leaving 29 px outside
+        /// The panel is 735×254 inside a 735×283 client, leaving 29 px outside
         /// it. The browser's 727×250 size is overridden because it docks Fill into the panel.
         /// </summary>
         private void InitializeComponent()
@@ -34,7 +34,7 @@ namespace Alritec.FrmTools.plugin.CWJSQ
             this.skinPanel2.SuspendLayout();
             base.SuspendLayout();
             this.skinPanel2.Controls.Add(this.wbGJJ);
-            this.skinPanel2.Size = new Size(0x2df, 0xfe);
+            this.skinPanel2.Size = new Size(735, 254);
             this.skinPanel2.Controls.SetChildIndex(this.wbGJJ, 0);
             this.wbGJJ.AllowNavigation = false;
             this.wbGJJ.AllowWebBrowserDrop = false;
@@ -44,14 +44,14 @@ namespace Alritec.FrmTools.plugin.CWJSQ
             this.wbGJJ.MinimumSize = new Size(20, 20);
             this.wbGJJ.Name = "wbGJJ";
             this.wbGJJ.ScrollBarsEnabled = false;
-            this.wbGJJ.Size = new Size(0x2d7, 250);
+            this.wbGJJ.Size = new Size(727, 250);
             this.wbGJJ.TabIndex = 1;
             this.wbGJJ.TabStop = false;
             this.wbGJJ.WebBrowserShortcutsEnabled = false;
             this.wbGJJ.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbGJJ_DocumentCompleted);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2df, 0x11b);
+            base.ClientSize = new Size(735, 283);
             base.Name = "FrmGJJJC";
             this.Text = "FrmGJJJC";
             this.Load += new EventHandler(this.FrmGJJJC_Load);

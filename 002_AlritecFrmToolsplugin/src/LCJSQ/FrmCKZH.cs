@@ -31,7 +31,7 @@ namespace Alritec.FrmTools.plugin.LCJSQ
             this.skinPanel2.SuspendLayout();
             base.SuspendLayout();
             this.skinPanel2.Controls.Add(this.wbCKZ);
-            this.skinPanel2.Size = new Size(0x2dc, 0xde);
+            this.skinPanel2.Size = new Size(732, 222);
             this.skinPanel2.Controls.SetChildIndex(this.wbCKZ, 0);
             this.wbCKZ.AllowNavigation = false;
             this.wbCKZ.AllowWebBrowserDrop = false;
@@ -41,14 +41,14 @@ namespace Alritec.FrmTools.plugin.LCJSQ
             this.wbCKZ.MinimumSize = new Size(20, 20);
             this.wbCKZ.Name = "wbCKZ";
             this.wbCKZ.ScrollBarsEnabled = false;
-            this.wbCKZ.Size = new Size(0x2d4, 0xda);
+            this.wbCKZ.Size = new Size(724, 218);
             this.wbCKZ.TabIndex = 1;
             this.wbCKZ.TabStop = false;
             this.wbCKZ.WebBrowserShortcutsEnabled = false;
             this.wbCKZ.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbCKZ_DocumentCompleted);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2dc, 0xfb);
+            base.ClientSize = new Size(732, 251);
             base.Name = "FrmCKZH";
             this.Text = "FrmCKZH";
             this.Load += new EventHandler(this.FrmCKZH_Load);

@@ -34,7 +34,7 @@ namespace Alritec.FrmTools.plugin.LCJSQ
             this.skinPanel2.SuspendLayout();
             base.SuspendLayout();
             this.skinPanel2.Controls.Add(this.wbDET);
-            this.skinPanel2.Size = new Size(0x2dd, 0x1be);
+            this.skinPanel2.Size = new Size(733, 446);
             this.skinPanel2.Controls.SetChildIndex(this.wbDET, 0);
             this.wbDET.AllowNavigation = false;
             this.wbDET.AllowWebBrowserDrop = false;
@@ -44,14 +44,14 @@ namespace Alritec.FrmTools.plugin.LCJSQ
             this.wbDET.MinimumSize = new Size(20, 20);
             this.wbDET.Name = "wbDET";
             this.wbDET.ScrollBarsEnabled = false;
-            this.wbDET.Size = new Size(0x2d5, 0x1ba);
+            this.wbDET.Size = new Size(725, 442);
             this.wbDET.TabIndex = 1;
             this.wbDET.TabStop = false;
             this.wbDET.WebBrowserShortcutsEnabled = false;
             this.wbDET.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbDET_DocumentCompleted);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2dd, 0x1db);
+            base.ClientSize = new Size(733, 475);
             base.Name = "FrmDETZ";
             this.Text = "FrmDETZ";
             this.Load += new EventHandler(this.FrmDETZ_Load);

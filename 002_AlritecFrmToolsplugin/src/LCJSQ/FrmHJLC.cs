@@ -75,7 +75,7 @@ namespace Alritec.FrmTools.plugin.LCJSQ
             this.skinPanel2.SuspendLayout();
             base.SuspendLayout();
             this.skinPanel2.Controls.Add(this.wbHJL);
-            this.skinPanel2.Size = new Size(0x2d7, 0xdd);
+            this.skinPanel2.Size = new Size(727, 221);
             this.skinPanel2.Controls.SetChildIndex(this.wbHJL, 0);
             this.wbHJL.AllowNavigation = false;
             this.wbHJL.AllowWebBrowserDrop = false;
@@ -85,14 +85,14 @@ namespace Alritec.FrmTools.plugin.LCJSQ
             this.wbHJL.MinimumSize = new Size(20, 20);
             this.wbHJL.Name = "wbHJL";
             this.wbHJL.ScrollBarsEnabled = false;
-            this.wbHJL.Size = new Size(0x2cf, 0xd9);
+            this.wbHJL.Size = new Size(719, 217);
             this.wbHJL.TabIndex = 1;
             this.wbHJL.TabStop = false;
             this.wbHJL.WebBrowserShortcutsEnabled = false;
             this.wbHJL.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbHJL_DocumentCompleted);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2d7, 250);
+            base.ClientSize = new Size(727, 250);
             base.Name = "FrmHJLC";
             this.Text = "FrmHJLC";
             this.Load += new EventHandler(this.FrmHJLC_Load);

@@ -73,7 +73,7 @@ namespace Alritec.FrmTools.plugin.LXSJSQ
             this.skinPanel2.SuspendLayout();
             base.SuspendLayout();
             this.skinPanel2.Controls.Add(this.wbTZC);
-            this.skinPanel2.Size = new Size(0x2df, 0x12f);
+            this.skinPanel2.Size = new Size(735, 303);
             this.skinPanel2.Controls.SetChildIndex(this.wbTZC, 0);
             this.wbTZC.AllowNavigation = false;
             this.wbTZC.AllowWebBrowserDrop = false;
@@ -83,14 +83,14 @@ namespace Alritec.FrmTools.plugin.LXSJSQ
             this.wbTZC.MinimumSize = new Size(20, 20);
             this.wbTZC.Name = "wbTZC";
             this.wbTZC.ScrollBarsEnabled = false;
-            this.wbTZC.Size = new Size(0x2d7, 0x12b);
+            this.wbTZC.Size = new Size(727, 299);
             this.wbTZC.TabIndex = 1;
             this.wbTZC.TabStop = false;
             this.wbTZC.WebBrowserShortcutsEnabled = false;
             this.wbTZC.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.wbTZC_DocumentCompleted);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2df, 0x14c);
+            base.ClientSize = new Size(735, 332);
             base.Name = "FrmTZCK1";
             this.Text = "FrmTZCK1";
             this.Load += new EventHandler(this.FrmTZCK1_Load);
