@@ -42,19 +42,19 @@ namespace Alritec.FrmTools.plugin.CWJSQ
                 HtmlElementCollection elementsByTagName = this.wbGFJ.Document.GetElementsByTagName("body");
                 if ((elementsByTagName != null) && (elementsByTagName.Count >= 1))
                 {
-                    HtmlElement element = elementsByTagName[0];
-                    if (null != element)
+                    HtmlElement bodyElement = elementsByTagName[0];
+                    if (null != bodyElement)
                     {
-                        HtmlElement element2 = this.wbGFJ.Document.CreateElement("script");
-                        element2.SetAttribute("type", "text/javascript");
+                        HtmlElement scriptElement = this.wbGFJ.Document.CreateElement("script");
+                        scriptElement.SetAttribute("type", "text/javascript");
                         StringBuilder builder = new StringBuilder();
                         builder.Append("function disableSelection(){ ");
                         builder.Append(" var target=document.body;");
                         builder.Append(" target.onselectstart=function(){return false;};");
                         builder.Append(" target.style.cursor = \"default\"; ");
                         builder.Append("}");
-                        element2.SetAttribute("text", builder.ToString());
-                        element.AppendChild(element2);
+                        scriptElement.SetAttribute("text", builder.ToString());
+                        bodyElement.AppendChild(scriptElement);
                         this.wbGFJ.Document.InvokeScript("disableSelection");
                     }
                 }

@@ -79,19 +79,19 @@ namespace Alritec.FrmTools.plugin.CWJSQ
                 HtmlElementCollection elementsByTagName = this.wbGJJ.Document.GetElementsByTagName("body");
                 if ((elementsByTagName != null) && (elementsByTagName.Count >= 1))
                 {
-                    HtmlElement element = elementsByTagName[0];
-                    if (null != element)
+                    HtmlElement bodyElement = elementsByTagName[0];
+                    if (null != bodyElement)
                     {
-                        HtmlElement element2 = this.wbGJJ.Document.CreateElement("script");
-                        element2.SetAttribute("type", "text/javascript");
+                        HtmlElement scriptElement = this.wbGJJ.Document.CreateElement("script");
+                        scriptElement.SetAttribute("type", "text/javascript");
                         StringBuilder builder = new StringBuilder();
                         builder.Append("function disableSelection(){ ");
                         builder.Append(" var target=document.body;");
                         builder.Append(" target.onselectstart=function(){return false;};");
                         builder.Append(" target.style.cursor = \"default\"; ");
                         builder.Append("}");
-                        element2.SetAttribute("text", builder.ToString());
-                        element.AppendChild(element2);
+                        scriptElement.SetAttribute("text", builder.ToString());
+                        bodyElement.AppendChild(scriptElement);
                         // The function only exists once the script element is in the body, so this
                         // call must come after AppendChild.
                         this.wbGJJ.Document.InvokeScript("disableSelection");

@@ -78,11 +78,11 @@ namespace Alritec.FrmTools.plugin.LCJSQ
                 HtmlElementCollection elementsByTagName = this.wbCKZ.Document.GetElementsByTagName("body");
                 if ((elementsByTagName != null) && (elementsByTagName.Count >= 1))
                 {
-                    HtmlElement element = elementsByTagName[0];
-                    if (null != element)
+                    HtmlElement bodyElement = elementsByTagName[0];
+                    if (null != bodyElement)
                     {
-                        HtmlElement element2 = this.wbCKZ.Document.CreateElement("script");
-                        element2.SetAttribute("type", "text/javascript");
+                        HtmlElement scriptElement = this.wbCKZ.Document.CreateElement("script");
+                        scriptElement.SetAttribute("type", "text/javascript");
                         StringBuilder builder = new StringBuilder();
                         builder.Append("function disableSelection(){ ");
                         builder.Append(" var target=document.body;");
@@ -91,8 +91,8 @@ namespace Alritec.FrmTools.plugin.LCJSQ
                         builder.Append("}");
                         // The script source goes in through the "text" attribute. The function is
                         // defined only once the element is attached below.
-                        element2.SetAttribute("text", builder.ToString());
-                        element.AppendChild(element2);
+                        scriptElement.SetAttribute("text", builder.ToString());
+                        bodyElement.AppendChild(scriptElement);
                         this.wbCKZ.Document.InvokeScript("disableSelection");
                     }
                 }

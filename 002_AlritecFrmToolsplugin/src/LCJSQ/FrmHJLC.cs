@@ -36,11 +36,11 @@ namespace Alritec.FrmTools.plugin.LCJSQ
                 HtmlElementCollection elementsByTagName = this.wbHJL.Document.GetElementsByTagName("body");
                 if ((elementsByTagName != null) && (elementsByTagName.Count >= 1))
                 {
-                    HtmlElement element = elementsByTagName[0];
-                    if (null != element)
+                    HtmlElement bodyElement = elementsByTagName[0];
+                    if (null != bodyElement)
                     {
-                        HtmlElement element2 = this.wbHJL.Document.CreateElement("script");
-                        element2.SetAttribute("type", "text/javascript");
+                        HtmlElement scriptElement = this.wbHJL.Document.CreateElement("script");
+                        scriptElement.SetAttribute("type", "text/javascript");
                         StringBuilder builder = new StringBuilder();
                         builder.Append("function disableSelection(){ ");
                         builder.Append(" var target=document.body;");
@@ -49,8 +49,8 @@ namespace Alritec.FrmTools.plugin.LCJSQ
                         // selectable.
                         builder.Append(" target.style.cursor = \"default\"; ");
                         builder.Append("}");
-                        element2.SetAttribute("text", builder.ToString());
-                        element.AppendChild(element2);
+                        scriptElement.SetAttribute("text", builder.ToString());
+                        bodyElement.AppendChild(scriptElement);
                         this.wbHJL.Document.InvokeScript("disableSelection");
                     }
                 }

@@ -38,11 +38,11 @@ namespace Alritec.FrmTools.plugin.LXSJSQ
                 HtmlElementCollection elementsByTagName = this.wbTZC.Document.GetElementsByTagName("body");
                 if ((elementsByTagName != null) && (elementsByTagName.Count >= 1))
                 {
-                    HtmlElement element = elementsByTagName[0];
-                    if (null != element)
+                    HtmlElement bodyElement = elementsByTagName[0];
+                    if (null != bodyElement)
                     {
-                        HtmlElement element2 = this.wbTZC.Document.CreateElement("script");
-                        element2.SetAttribute("type", "text/javascript");
+                        HtmlElement scriptElement = this.wbTZC.Document.CreateElement("script");
+                        scriptElement.SetAttribute("type", "text/javascript");
                         StringBuilder builder = new StringBuilder();
                         builder.Append("function disableSelection(){ ");
                         builder.Append(" var target=document.body;");
@@ -51,8 +51,8 @@ namespace Alritec.FrmTools.plugin.LXSJSQ
                         builder.Append(" target.onselectstart=function(){return false;};");
                         builder.Append(" target.style.cursor = \"default\"; ");
                         builder.Append("}");
-                        element2.SetAttribute("text", builder.ToString());
-                        element.AppendChild(element2);
+                        scriptElement.SetAttribute("text", builder.ToString());
+                        bodyElement.AppendChild(scriptElement);
                         this.wbTZC.Document.InvokeScript("disableSelection");
                     }
                 }
