@@ -41,45 +41,45 @@ namespace Alritec.FrmTools.plugin.BankLinks
         {
             // This starting value is also the fallback: any BANK_NAME not matched below opens this
             // site.
-            string strBroswer = NY_BANK_LINK;
+            string strBankLink = NY_BANK_LINK;
             switch (bankName)
             {
                 case BANK_NAME.JT_BANK:
-                    strBroswer = JT_BANK_LINK;
+                    strBankLink = JT_BANK_LINK;
                     break;
                 case BANK_NAME.HX_BANK:
-                    strBroswer = HX_BANK_LINK;
+                    strBankLink = HX_BANK_LINK;
                     break;
                 case BANK_NAME.GF_BANK:
-                    strBroswer = GF_BANK_LINK;
+                    strBankLink = GF_BANK_LINK;
                     break;
                 case BANK_NAME.PF_BANK:
-                    strBroswer = PF_BANK_LINK;
+                    strBankLink = PF_BANK_LINK;
                     break;
                 case BANK_NAME.ZX_BANK:
-                    strBroswer = ZX_BANK_LINK;
+                    strBankLink = ZX_BANK_LINK;
                     break;
                 case BANK_NAME.ZS_BANK:
-                    strBroswer = ZS_BANK_LINK;
+                    strBankLink = ZS_BANK_LINK;
                     break;
                 case BANK_NAME.ZG_BANK:
-                    strBroswer = ZG_BANK_LINK;
+                    strBankLink = ZG_BANK_LINK;
                     break;
                 case BANK_NAME.NY_BANK:
-                    strBroswer = NY_BANK_LINK;
+                    strBankLink = NY_BANK_LINK;
                     break;
                 case BANK_NAME.JS_BANK:
-                    strBroswer = JS_BANK_LINK;
+                    strBankLink = JS_BANK_LINK;
                     break;
                 case BANK_NAME.GS_BANK:
-                    strBroswer = GS_BANK_LINK;
+                    strBankLink = GS_BANK_LINK;
                     break;
                 default:
                     break;
             }
             // Always launches Internet Explorer with the address, whatever the default browser is;
             // Process.Start throws if iexplore.exe cannot be found or started.
-            Process.Start("iexplore.exe", strBroswer);
+            Process.Start("iexplore.exe", strBankLink);
             
         }
         #endregion
